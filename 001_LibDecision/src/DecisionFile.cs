@@ -113,6 +113,7 @@ namespace LibDecision
         /// <summary>
         /// Result of decision or null if not yet decided
         /// </summary>
+        [XmlIgnore]
         public bool? Result
         {
             get { return _result; }
