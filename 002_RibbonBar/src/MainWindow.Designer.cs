@@ -32,7 +32,7 @@ namespace RibbonBar
 
         private void m_rb_open_Click(object sender, EventArgs e)
         {
-
+            ToggleGUIComponents(true);
         }
 
         /// <summary>
