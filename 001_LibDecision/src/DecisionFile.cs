@@ -847,7 +847,8 @@ namespace LibDecision
                 else if (BgMode == BackgroundMode.Image)
                 {
                     // Calls the temp-file delegate when the image array has changed.
-                    txt += "background-image: url(" + localUrlConvert(bgImageFileName) + ");";
+                    // Quoted and escaped, so a path with a space or an apostrophe stays one url.
+                    txt += "background-image: url(\"" + jsEscape(localUrlConvert(bgImageFileName)) + "\");";
                     txt += "background-size: 100% 100%; background-repeat: no-repeat; display: block;";
                 }
                 txt += "');";

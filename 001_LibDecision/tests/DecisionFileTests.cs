@@ -180,11 +180,16 @@ namespace LibDecision.Tests
             decision.ForceAllJs();
             Assert.Null(decision.BgGradient);
             Assert.Equal(DecisionFile.BackgroundMode.Image, decision.BgMode);
-            Assert.Contains("background-image: url(file:///C:/tmp/bg1.png);", caller.LastScript);
+            Assert.Contains("background-image: url(\"file:///C:/tmp/bg1.png\");", caller.LastScript);
             Assert.Equal(1, calls);
 
             decision.BgImage = new byte[] { 1, 2, 3 };
-            Assert.Contains("url(file:///C:/tmp/bg2.png)", caller.LastScript);
+            Assert.Contains("url(\"file:///C:/tmp/bg2.png\")", caller.LastScript);
+
+            // A user folder with a space and an apostrophe stays one quoted url in the script string.
+            DecisionFile.GetTempFileNameMethod = bytes => "C:\\Users\\Jo O'Neil\\bg.png";
+            decision.BgImage = new byte[] { 4 };
+            Assert.Contains("url(\"file:///C:/Users/Jo O\\'Neil/bg.png\")", caller.LastScript);
 
             decision.BgGradient = null;
             Assert.Null(decision.BgMode);
