@@ -152,8 +152,8 @@ namespace LibDecision
             {
                 // The resource name must match the assembly's default namespace plus the file
                 // name, or the stream is null and the reader constructor throws.
-                var sr = new StreamReader(GetType().GetTypeInfo().Assembly.GetManifestResourceStream("LibDecision.OutputHtmlFile.html"));
-                _html = sr.ReadToEnd();
+                using (var sr = new StreamReader(GetType().GetTypeInfo().Assembly.GetManifestResourceStream("LibDecision.OutputHtmlFile.html")))
+                    _html = sr.ReadToEnd();
             }
 
             return _html;
@@ -789,11 +789,11 @@ namespace LibDecision
         {
             get
             {
-                // Text is HTML encoded, which also turns ' into an entity, so it cannot end the
-                // single-quoted script string.
-                var jsUpdateLine1 = $"document.getElementById('line1').innerHTML='{WebUtility.HtmlEncode(line1)}';";
-                var jsUpdateLine2 = $"document.getElementById('line2').innerHTML='{WebUtility.HtmlEncode(line2)}';";
-                var jsUpdateLine3 = $"document.getElementById('line3').innerHTML='{WebUtility.HtmlEncode(line3)}';";
+                // Text is HTML encoded, which also turns ' into an entity, then script escaped for
+                // backslashes, so it cannot end the single-quoted script string.
+                var jsUpdateLine1 = $"document.getElementById('line1').innerHTML='{jsEscape(WebUtility.HtmlEncode(line1))}';";
+                var jsUpdateLine2 = $"document.getElementById('line2').innerHTML='{jsEscape(WebUtility.HtmlEncode(line2))}';";
+                var jsUpdateLine3 = $"document.getElementById('line3').innerHTML='{jsEscape(WebUtility.HtmlEncode(line3))}';";
 
                 return jsUpdateLine1 + jsUpdateLine2 + jsUpdateLine3;
             }
