@@ -1,5 +1,4 @@
 using System;
-using static System.Math;
 using System.Xml.Serialization;
 
 namespace LibDecision

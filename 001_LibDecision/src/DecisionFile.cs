@@ -5,7 +5,6 @@ using System.Linq;
 using System.Net;
 using System.Reflection;
 using System.Xml.Serialization;
-using static System.Math;
 
 namespace LibDecision
 {
