@@ -236,11 +236,10 @@ namespace LibDecision
         {
             get
             {
-                if (!(_result.HasValue))
-                    return $"TBD";
+                if (!_result.HasValue)
+                    return "TBD";
 
-                // At this point _result has a value, so the null fallback is never used.
-                if (!(_result ?? false))
+                if (!_result.Value)
                     return TextFalse;
 
                 return TextTrue;
@@ -831,9 +830,9 @@ namespace LibDecision
                 }
                 else if (BgMode == BackgroundMode.Gradient)
                 {
-                    var degrees = (BgGradient.Degrees).ToString();
-                    var c1 = (BgGradient.HtmlColor1);
-                    var c2 = (BgGradient.HtmlColor2);
+                    var degrees = BgGradient.Degrees;
+                    var c1 = BgGradient.HtmlColor1;
+                    var c2 = BgGradient.HtmlColor2;
 
                     // Vendor-prefixed forms come first and the standard form last, so a browser
                     // that knows the standard form uses it.
@@ -906,13 +905,11 @@ namespace LibDecision
                 // The charts show the outcome only: 100 for the chosen side, 0 for the other, and
                 // 0 for both before a decision.
                 string truePercent = "0";
-                if (Result != null)
-                    if (((bool)Result) == true)
-                        truePercent = "100";
+                if (Result == true)
+                    truePercent = "100";
                 string falsePercent = "0";
-                if (Result != null)
-                    if (((bool)Result) == false)
-                        falsePercent = "100";
+                if (Result == false)
+                    falsePercent = "100";
 
                 txt += $"setBarGraphVisibility('{barVisibility}', '{jsEscape(TextTrue)}', {truePercent}, '{jsEscape(TextFalse)}', {falsePercent});";
                 txt += $"setPieGraphVisibility('{pieVisibility}', '{jsEscape(TextTrue)}', {truePercent}, '{jsEscape(TextFalse)}', {falsePercent});";
